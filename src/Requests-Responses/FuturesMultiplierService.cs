@@ -24,6 +24,11 @@ namespace RequestsResponses.FuturesMultiplierService
         public string ExpirationDate { get; set; }
     }
 
+    public class FuturesContractResponse
+    {
+        public decimal Multiplier { get; set; }
+    }
+
     public class FuturesContractWithExpirationDateResponseExtended
     {
         public FuturesContractRequest Request { get; set; }
