@@ -2,20 +2,23 @@ using System.Text.Json;
 using RequestsResponses.FuturesMultiplierService;
 using Xunit;
 
-public class FuturesMultiplierServiceTests
+namespace RequestsResponses.Tests
 {
-    [Fact]
-    public void ResponsesRoundTripThroughJson()
+    public class FuturesMultiplierServiceTests
     {
-        var pair = new FuturesContractWithExpirationDateResponseExtended
+        [Fact]
+        public void ResponsesRoundTripThroughJson()
         {
-            Request = new FuturesContractRequest { Ticker = "ES" },
-            Response = new FuturesContractResponse { Multiplier = 50m }
-        };
-        var json = JsonSerializer.Serialize(new FuturesContractWithExpirationDateResponses { Responses = new[] { pair } });
+            var pair = new FuturesContractWithExpirationDateResponseExtended
+            {
+                Request = new FuturesContractRequest { Ticker = "ES" },
+                Response = new FuturesContractResponse { Multiplier = 50m }
+            };
+            var json = JsonSerializer.Serialize(new FuturesContractWithExpirationDateResponses { Responses = new[] { pair } });
 
-        pair = JsonSerializer.Deserialize<FuturesContractWithExpirationDateResponses>(json).Responses[0];
-        Assert.Equal("ES", pair.Request.Ticker);
-        Assert.Equal(50m, pair.Response.Multiplier);
+            pair = JsonSerializer.Deserialize<FuturesContractWithExpirationDateResponses>(json).Responses[0];
+            Assert.Equal("ES", pair.Request.Ticker);
+            Assert.Equal(50m, pair.Response.Multiplier);
+        }
     }
 }
